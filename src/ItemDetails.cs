@@ -52,7 +52,7 @@ namespace talnenor
 			lblName.Text = name;
 			this.Text = name;
             talnenor.galnotra.GalnoTraServices rsService = new talnenor.galnotra.GalnoTraServices();
-            rsService.Url = "http://203.0.113.10/webservice/rs_ms_sql/RSService.php";
+            rsService.Url = talnenor.galnotra.GalnoTraServices.ServiceUrl;
             Cursor.Current = Cursors.WaitCursor;
             string info = "";
             try
@@ -136,6 +136,7 @@ namespace talnenor
 							}
 							break;
 						case "locations":
+							lstHistory.Items.Clear();
 							foreach (System.Xml.XmlNode xitem in xn.ChildNodes)
 							{
 								ListViewItem lvitem = new ListViewItem();
