@@ -5,30 +5,36 @@ using talnenor.galnotra;
 namespace talnenor
 {
 	/// <summary>Adds an item to a named pack of the signed-in user.</summary>
-	public partial class AddToPack : Form
+	public class AddToPack : SendForm
 	{
 		public int ItemID;
 		public string ItemName;
 
 		public AddToPack()
 		{
-			InitializeComponent();
+			Text = "Add to pack";
+			label1.Text = "Pack name:";
+			txtText.Multiline = false;
+			btnSend.Text = "OK";
+			btnSend.Top = btnCancel.Top = 84;
+			ClientSize = new System.Drawing.Size(320, 118);
 		}
 
-		private void AddToPack_Load(object sender, EventArgs e)
+		protected override void OnLoad(EventArgs e)
 		{
 			lblItem.Text = ItemName;
+			base.OnLoad(e);
 		}
 
-		private void btnSend_Click(object sender, EventArgs e)
+		protected override bool Send()
 		{
-			if (txtPackName.Text.Trim() == "")
+			if (txtText.Text.Trim() == "")
 			{
 				MessageBox.Show(this, "Please type the name of the pack.", "Add to pack");
-				return;
+				return false;
 			}
-			new GalnoTraServices().AddToPack(RSSettings.Current.UserName, txtPackName.Text.Trim(), ItemID.ToString());
-			DialogResult = DialogResult.OK;
+			new GalnoTraServices().AddToPack(RSSettings.Current.UserName, txtText.Text.Trim(), ItemID.ToString());
+			return true;
 		}
 	}
 }

@@ -1,11 +1,10 @@
 using System;
-using System.Windows.Forms;
 using talnenor.galnotra;
 
 namespace talnenor
 {
 	/// <summary>Reports a download that does not work to the service.</summary>
-	public partial class BadDownload : Form
+	public class BadDownload : SendForm
 	{
 		public string itemname;
 		public string downloadlink;
@@ -15,18 +14,20 @@ namespace talnenor
 
 		public BadDownload()
 		{
-			InitializeComponent();
+			Text = "Report a bad download";
+			label1.Text = "What is wrong with this download?";
 		}
 
-		private void BadDownload_Load(object sender, EventArgs e)
+		protected override void OnLoad(EventArgs e)
 		{
 			lblItem.Text = itemname + " (yours: " + detectedversion + ", current: " + currentversion + ")";
+			base.OnLoad(e);
 		}
 
-		private void btnSend_Click(object sender, EventArgs e)
+		protected override bool Send()
 		{
-			new GalnoTraServices().ReportBadDownload(RSSettings.Current.UserName, itemid, downloadlink, currentversion, detectedversion, txtComments.Text);
-			DialogResult = DialogResult.OK;
+			new GalnoTraServices().ReportBadDownload(RSSettings.Current.UserName, itemid, downloadlink, currentversion, detectedversion, txtText.Text);
+			return true;
 		}
 	}
 }

@@ -5,7 +5,7 @@ using talnenor.galnotra;
 namespace talnenor
 {
 	/// <summary>Sends an item to a friend's e-mail address through the service.</summary>
-	public partial class RecommendDriver : Form
+	public partial class RecommendDriver : SendForm
 	{
 		public string itemname;
 		public string downloadlink;
@@ -16,20 +16,21 @@ namespace talnenor
 			InitializeComponent();
 		}
 
-		private void RecommendDriver_Load(object sender, EventArgs e)
+		protected override void OnLoad(EventArgs e)
 		{
 			lblItem.Text = itemname;
+			base.OnLoad(e);
 		}
 
-		private void btnSend_Click(object sender, EventArgs e)
+		protected override bool Send()
 		{
 			if (txtEmail.Text.Trim() == "")
 			{
 				MessageBox.Show(this, "Please type your friend's e-mail address.", "Send to a friend");
-				return;
+				return false;
 			}
-			new GalnoTraServices().RecommendItem(RSSettings.Current.UserName, itemid, itemname, downloadlink, txtEmail.Text.Trim(), txtMessage.Text);
-			DialogResult = DialogResult.OK;
+			new GalnoTraServices().RecommendItem(RSSettings.Current.UserName, itemid, itemname, downloadlink, txtEmail.Text.Trim(), txtText.Text);
+			return true;
 		}
 	}
 }

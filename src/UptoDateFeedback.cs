@@ -1,28 +1,29 @@
 using System;
-using System.Windows.Forms;
 using talnenor.galnotra;
 
 namespace talnenor
 {
 	/// <summary>Sends feedback about an item that has no download of its own.</summary>
-	public partial class UptoDateFeedback : Form
+	public class UptoDateFeedback : SendForm
 	{
 		public string itemname;
 
 		public UptoDateFeedback()
 		{
-			InitializeComponent();
+			Text = "Send Feedback";
+			label1.Text = "Your feedback:";
 		}
 
-		private void UptoDateFeedback_Load(object sender, EventArgs e)
+		protected override void OnLoad(EventArgs e)
 		{
 			lblItem.Text = itemname;
+			base.OnLoad(e);
 		}
 
-		private void btnSend_Click(object sender, EventArgs e)
+		protected override bool Send()
 		{
-			new GalnoTraServices().SendFeedback(RSSettings.Current.UserName, itemname, txtFeedback.Text);
-			DialogResult = DialogResult.OK;
+			new GalnoTraServices().SendFeedback(RSSettings.Current.UserName, itemname, txtText.Text);
+			return true;
 		}
 	}
 }

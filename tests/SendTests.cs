@@ -21,7 +21,7 @@ namespace talnenor.Tests
 		[Fact]
 		public void ReportBadDownloadSendsTheItemAndTheText()
 		{
-			When<BadDownload>(report => { Type(report, "txtComments", "stops at 50%"); Click(report, "btnSend"); });
+			When<BadDownload>(report => { Type(report, "txtText", "stops at 50%"); Click(report, "btnSend"); });
 			Open(Results(), 0, details => Click(details, "btnReportBadDownload"));
 			Assert.Equal(new[] { "ReportBadDownload user=gina itemid=101 downloadlink=http://127.0.0.1:8732/files/installer.exe currentversion=9.1 Build 4410 detectedversion=8.0 comments=stops at 50%" }, Received());
 		}
@@ -29,7 +29,7 @@ namespace talnenor.Tests
 		[Fact]
 		public void SendFeedbackForAnItemWithoutDownload()
 		{
-			When<UptoDateFeedback>(feedback => { Type(feedback, "txtFeedback", "works well"); Click(feedback, "btnSend"); });
+			When<UptoDateFeedback>(feedback => { Type(feedback, "txtText", "works well"); Click(feedback, "btnSend"); });
 			Open(Results(), 2, details => Click(details, "btnReportBadDownload"));
 			Assert.Equal(new[] { "SendFeedback user=gina itemname=Tidy Notes feedback=works well" }, Received());
 		}
@@ -43,7 +43,7 @@ namespace talnenor.Tests
 				WhenMessage(message => { refused = Received().Length == 0; message.Close(); });
 				Click(recommend, "btnSend");
 				Type(recommend, "txtEmail", "friend@mail.example");
-				Type(recommend, "txtMessage", "try this");
+				Type(recommend, "txtText", "try this");
 				Click(recommend, "btnSend");
 			});
 			Open(Results(), 0, details => Click(details, "btnRecommend"));
@@ -55,7 +55,7 @@ namespace talnenor.Tests
 		public void AddToPackRecordsTheItemAndKeepsTheDetails()
 		{
 			int historyRows = 0;
-			When<AddToPack>(pack => { Type(pack, "txtPackName", "Office"); Click(pack, "btnSend"); });
+			When<AddToPack>(pack => { Type(pack, "txtText", "Office"); Click(pack, "btnSend"); });
 			Open(Results(), 0, details =>
 			{
 				Call(details, "linkLabel1_LinkClicked", null, null);

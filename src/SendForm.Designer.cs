@@ -1,6 +1,6 @@
 namespace talnenor
 {
-    partial class UptoDateFeedback
+    partial class SendForm
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -17,7 +17,7 @@ namespace talnenor
         {
             this.lblItem = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtFeedback = new System.Windows.Forms.TextBox();
+            this.txtText = new System.Windows.Forms.TextBox();
             this.btnSend = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -33,20 +33,19 @@ namespace talnenor
             // 
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(12, 34);
-            this.label1.Text = "Your feedback:";
             // 
-            // txtFeedback
+            // txtText
             // 
-            this.txtFeedback.Multiline = true;
-            this.txtFeedback.Location = new System.Drawing.Point(12, 52);
-            this.txtFeedback.Size = new System.Drawing.Size(296, 80);
-            this.txtFeedback.TabIndex = 0;
+            this.txtText.Multiline = true;
+            this.txtText.Location = new System.Drawing.Point(12, 52);
+            this.txtText.Size = new System.Drawing.Size(296, 80);
+            this.txtText.TabIndex = 1;
             // 
             // btnSend
             // 
             this.btnSend.Location = new System.Drawing.Point(152, 140);
             this.btnSend.Size = new System.Drawing.Size(75, 24);
-            this.btnSend.TabIndex = 1;
+            this.btnSend.TabIndex = 2;
             this.btnSend.Text = "Send";
             this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
             // 
@@ -55,35 +54,33 @@ namespace talnenor
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(233, 140);
             this.btnCancel.Size = new System.Drawing.Size(75, 24);
-            this.btnCancel.TabIndex = 2;
+            this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "Cancel";
             // 
-            // UptoDateFeedback
+            // SendForm
             // 
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(320, 174);
             this.Controls.Add(this.lblItem);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.txtFeedback);
+            this.Controls.Add(this.txtText);
             this.Controls.Add(this.btnSend);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "UptoDateFeedback";
+            this.Name = "SendForm";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Send Feedback";
-            this.Load += new System.EventHandler(this.UptoDateFeedback_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
         }
 
-        private System.Windows.Forms.Label lblItem;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtFeedback;
-        private System.Windows.Forms.Button btnSend;
-        private System.Windows.Forms.Button btnCancel;
+        protected System.Windows.Forms.Label lblItem;
+        protected System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.TextBox txtText;
+        protected System.Windows.Forms.Button btnSend;
+        protected System.Windows.Forms.Button btnCancel;
     }
 }
