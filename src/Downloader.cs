@@ -32,7 +32,7 @@ namespace talnenor
 
 		public static string GetLocalFile(string locationid, string downloadlink)
 		{
-			string archive = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "talnenor"), "archive");
+			string archive = Path.Combine(Utils.DataFolder, "archive");
 			return Path.Combine(Path.Combine(archive, locationid), Path.GetFileName(downloadlink.Split('?')[0]));
 		}
 

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Xml.Serialization;
 using talnenor.galnotra;
@@ -15,7 +14,7 @@ namespace talnenor
 
 		private static string FileName
 		{
-			get { return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "talnenor"), "settings.xml"); }
+			get { return Path.Combine(Utils.DataFolder, "settings.xml"); }
 		}
 
 		public static RSSettings Current

@@ -8,6 +8,12 @@ namespace talnenor
 	{
 		private static readonly string[] DownloadExtensions = { ".exe", ".msi", ".zip", ".rar", ".7z", ".cab" };
 
+		/// <summary>The program's folder in the user's application data: settings and the archive of downloads.</summary>
+		public static string DataFolder
+		{
+			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "talnenor"); }
+		}
+
 		public static bool IsVista
 		{
 			get { return Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6; }
