@@ -108,7 +108,7 @@ namespace talnenor
 						case "description":
 							if (xn.ChildNodes[0] == null)
 							{
-								itemDescription = "<div style='font:11px  sans-serif; margin:0; padding:0;'><a target='blank' href='#!#'>Click for more details about this update</a><br><br>" + xn.Name + "<br><br>Version: " + currentversion + "</div>";
+								itemDescription = "<div style='font:11px  sans-serif; margin:0; padding:0;'><a target='blank' href='#!#'>Click for more details about this update</a><br><br>" + name + "<br><br>Version: " + currentversion + "</div>";
 							}
 							else
 							itemDescription =
@@ -166,7 +166,7 @@ namespace talnenor
 									continue;
 							
 								System.IO.Stream SourceStream = new System.IO.MemoryStream(data);
-								pictureVendorLogo.Image = Image.FromStream(SourceStream);
+								using (Image streamImage = Image.FromStream(SourceStream)) pictureVendorLogo.Image = new Bitmap(streamImage);
 								pictureVendorLogo.BorderStyle = BorderStyle.FixedSingle;
 								SourceStream.Close();
 							}
@@ -189,7 +189,7 @@ namespace talnenor
 									continue;
 
 								System.IO.Stream SourceStream = new System.IO.MemoryStream(data);
-								pictureBox1.Image = Image.FromStream(SourceStream);
+								using (Image streamImage = Image.FromStream(SourceStream)) pictureBox1.Image = new Bitmap(streamImage);
 								SourceStream.Close();
 							}
 							catch
@@ -242,6 +242,7 @@ namespace talnenor
 				btnRecommend.Text = "Send to friend";
 				btnReportBadDownload.Text = "Bad update";
 			}
+			g.Dispose();
 
 			if (!Utils.IsVista)
 				Opacity = 100;
@@ -487,7 +488,7 @@ namespace talnenor
 		{
 			if (e.ColumnIndex == 3)
 			{
-				Font txtFont = new Font(lstHistory.Font, FontStyle.Underline);
+				using (Font txtFont = new Font(lstHistory.Font, FontStyle.Underline))
 				e.Graphics.DrawString(e.SubItem.Text, txtFont, Brushes.Blue, e.Bounds);
 			}
 			else
@@ -550,7 +551,7 @@ namespace talnenor
 		{
 			if (e.ColumnIndex >= 1)
 			{
-				Font txtFont = new Font(lstHistory.Font, FontStyle.Underline);
+				using (Font txtFont = new Font(lstHistory.Font, FontStyle.Underline))
 				e.Graphics.DrawString(e.SubItem.Text, txtFont, Brushes.Blue, e.Bounds);
 			}
 			else

@@ -52,6 +52,10 @@ namespace talnenor.Tests
 				Assert.Equal(48, Field<PictureBoxWithErrorHandling>(details, "pictureBox1").Image.Width);
 				Assert.True(Field<PictureBox>(details, "pbxOnlineApp").Visible && Field<PictureBox>(details, "pbxFreeware").Visible && Field<PictureBox>(details, "pbxOpenSource").Visible);
 			});
+
+			var plain = new talnenor.galnotra.GalnoTraServices { Url = "http://catalog.talnenor.invalid/webservice/rs_ms_sql/RSService.php" };
+			Assert.Equal(System.Net.WebExceptionStatus.SecureChannelFailure,
+				Assert.Throws<System.Net.WebException>(() => plain.GetData("101", "internal", "YOUR_API_KEY")).Status);
 		}
 
 		[Fact]

@@ -1,4 +1,6 @@
+using System;
 using System.Configuration;
+using System.Net;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
@@ -21,6 +23,14 @@ namespace talnenor.galnotra
 		public GalnoTraServices()
 		{
 			Url = ServiceUrl;
+		}
+
+		/// <summary>Asks for HTTPS to any host but this machine, so that no one on the way can change the catalog's answers.</summary>
+		protected override WebRequest GetWebRequest(Uri uri)
+		{
+			if (uri.Scheme != Uri.UriSchemeHttps && !uri.IsLoopback)
+				throw new WebException("The catalog service must be reached over HTTPS: " + uri, WebExceptionStatus.SecureChannelFailure);
+			return base.GetWebRequest(uri);
 		}
 
 		[SoapDocumentMethod(Ns + "#GetData", RequestNamespace = Ns, ResponseNamespace = Ns)]
