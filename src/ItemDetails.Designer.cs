@@ -22,7 +22,7 @@ namespace talnenor
             this.btnClose = new System.Windows.Forms.Button();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.lstHistory = new TorlariaView();
+            this.lstHistory = new DoubleBufferedListView();
             this.Version = new System.Windows.Forms.ColumnHeader();
             this.OperatingSystem = new System.Windows.Forms.ColumnHeader();
             this.VersionNotes = new System.Windows.Forms.ColumnHeader();
@@ -56,7 +56,7 @@ namespace talnenor
             this.lblVendorName = new System.Windows.Forms.Label();
             this.pictureVendorLogo = new PictureBoxWithErrorHandling();
             this.tabPage6 = new System.Windows.Forms.TabPage();
-            this.lstCompetitors = new TorlariaView();
+            this.lstCompetitors = new DoubleBufferedListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
@@ -666,7 +666,7 @@ namespace talnenor
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.TabPage tabPage3;
-        private TorlariaView lstHistory;
+        private DoubleBufferedListView lstHistory;
         private System.Windows.Forms.ColumnHeader Version;
         private System.Windows.Forms.ColumnHeader OperatingSystem;
         private System.Windows.Forms.ColumnHeader VersionNotes;
@@ -697,7 +697,7 @@ namespace talnenor
         private System.Windows.Forms.TabPage tabPage6;
         private System.Windows.Forms.LinkLabel btnMoreInfo;
         private System.Windows.Forms.LinkLabel btnAddPack;
-        private TorlariaView lstCompetitors;
+        private DoubleBufferedListView lstCompetitors;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.ColumnHeader columnHeader4;

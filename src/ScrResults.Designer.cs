@@ -15,7 +15,7 @@ namespace talnenor
 
         private void InitializeComponent()
         {
-            this.lstResults = new TorlariaView();
+            this.lstResults = new DoubleBufferedListView();
             this.columnName = new System.Windows.Forms.ColumnHeader();
             this.columnMyVersion = new System.Windows.Forms.ColumnHeader();
             this.columnCurrentVersion = new System.Windows.Forms.ColumnHeader();
@@ -61,7 +61,7 @@ namespace talnenor
 
         }
 
-        private TorlariaView lstResults;
+        private DoubleBufferedListView lstResults;
         private System.Windows.Forms.ColumnHeader columnName;
         private System.Windows.Forms.ColumnHeader columnMyVersion;
         private System.Windows.Forms.ColumnHeader columnCurrentVersion;

@@ -11,7 +11,7 @@ namespace talnenor.Tests
 		public void StartOpensTheDetailsOfAnItemFromTheResultsFile()
 		{
 			ScrResults results = Results();
-			TorlariaView list = Field<TorlariaView>(results, "lstResults");
+			DoubleBufferedListView list = Field<DoubleBufferedListView>(results, "lstResults");
 			Assert.Equal(5, list.Items.Count);
 			Assert.Equal(new[] { "Fastfox Browser", "8.0", "9.1 Build 4410", "Update available" },
 				new[] { list.Items[0].Text, list.Items[0].SubItems[1].Text, list.Items[0].SubItems[2].Text, list.Items[0].SubItems[3].Text });
@@ -41,12 +41,12 @@ namespace talnenor.Tests
 				Assert.Equal("More software from Fastfox Labs", Field<LinkLabel>(details, "lnkMoreLinks").Text);
 				
 
-				ListView history = Field<TorlariaView>(details, "lstHistory");
+				ListView history = Field<DoubleBufferedListView>(details, "lstHistory");
 				Assert.Equal(2, history.Items.Count);
 				ListViewItem beta = history.Items.Cast<ListViewItem>().Single(i => i.Text == "9.2");
 				Assert.Equal(new[] { "Windows Vista", "Beta Version", "Download" }, new[] { beta.SubItems[1].Text, beta.SubItems[2].Text, beta.SubItems[3].Text });
 				Assert.Equal("", history.Items.Cast<ListViewItem>().Single(i => i.Text == "9.1").SubItems[2].Text);
-				Assert.Equal(2, Field<TorlariaView>(details, "lstCompetitors").Items.Count);
+				Assert.Equal(2, Field<DoubleBufferedListView>(details, "lstCompetitors").Items.Count);
 
 				Assert.Equal(104, Field<PictureBoxWithErrorHandling>(details, "pictureVendorLogo").Image.Width);
 				Assert.Equal(48, Field<PictureBoxWithErrorHandling>(details, "pictureBox1").Image.Width);
@@ -76,7 +76,7 @@ namespace talnenor.Tests
 			Open(results, 4, unknown =>
 			{
 				Assert.Equal("aaaaaaaaaa", Field<Label>(unknown, "lblManufacturer").Text);
-				Assert.Empty(Field<TorlariaView>(unknown, "lstHistory").Items);
+				Assert.Empty(Field<DoubleBufferedListView>(unknown, "lstHistory").Items);
 				Assert.True(Field<Button>(unknown, "btnDownload").Visible);
 			});
 		}
@@ -86,7 +86,7 @@ namespace talnenor.Tests
 		{
 			Open(Results(), 0, details =>
 			{
-				TorlariaView competitors = Field<TorlariaView>(details, "lstCompetitors");
+				DoubleBufferedListView competitors = Field<DoubleBufferedListView>(details, "lstCompetitors");
 				Field<TabControl>(details, "tabControl1").SelectedTab = Field<TabPage>(details, "tabPage6");
 				Application.DoEvents();
 				System.Drawing.Rectangle moreInfo = competitors.Items[1].SubItems[1].Bounds;

@@ -36,7 +36,7 @@ namespace talnenor.Tests
 			Assert.Equal("Install Update", label);
 			WaitFor(() => File.Exists(file + ".ran"));
 			Assert.Contains("itemid=\"101\"", File.ReadAllText(file + ".rsinfo"));
-			Assert.Equal("Installed", Field<TorlariaView>(results, "lstResults").Items[0].SubItems[3].Text);
+			Assert.Equal("Installed", Field<DoubleBufferedListView>(results, "lstResults").Items[0].SubItems[3].Text);
 		}
 
 		[Fact]
@@ -44,7 +44,7 @@ namespace talnenor.Tests
 		{
 			Open(Results(), 0, details =>
 			{
-				TorlariaView history = Field<TorlariaView>(details, "lstHistory");
+				DoubleBufferedListView history = Field<DoubleBufferedListView>(details, "lstHistory");
 				Field<TabControl>(details, "tabControl1").SelectedTab = Field<TabPage>(details, "tabPage3");
 				Application.DoEvents();
 				System.Drawing.Rectangle download = history.Items.Cast<ListViewItem>().Single(i => i.Text == "9.2").SubItems[3].Bounds;

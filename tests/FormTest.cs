@@ -57,7 +57,7 @@ namespace talnenor.Tests
 		/// <summary>Opens a row of the results with Enter, runs act while its details window is up, then closes it.</summary>
 		protected static void Open(ScrResults results, int row, Action<ItemDetails> act)
 		{
-			TorlariaView list = Field<TorlariaView>(results, "lstResults");
+			DoubleBufferedListView list = Field<DoubleBufferedListView>(results, "lstResults");
 			list.Items[row].Selected = true;
 			When<ItemDetails>(details =>
 			{

@@ -59,7 +59,7 @@ namespace talnenor.Tests
 			Open(Results(), 0, details =>
 			{
 				Call(details, "linkLabel1_LinkClicked", null, null);
-				historyRows = Field<TorlariaView>(details, "lstHistory").Items.Count;
+				historyRows = Field<DoubleBufferedListView>(details, "lstHistory").Items.Count;
 			});
 			Assert.Equal(new[] { "AddToPack user=gina packname=Office itemid=101" }, Received());
 			Assert.Equal(2, historyRows);

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 namespace talnenor
 {
 	/// <summary>A ListView that paints through a back buffer, so owner-drawn rows do not flicker.</summary>
-	public class TorlariaView : ListView
+	public class DoubleBufferedListView : ListView
 	{
-		public TorlariaView()
+		public DoubleBufferedListView()
 		{
 			DoubleBuffered = true;
 		}
