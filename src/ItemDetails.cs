@@ -121,7 +121,6 @@ namespace talnenor
 							IndividualPageLink = xn.InnerText;
 							break;
 						case "competitorsx":
-							StringBuilder stringforfile = new StringBuilder();
 							lstCompetitors.Items.Clear();
 							bool isPick = RSSettings.Current.ValidateUserFree();
 							foreach (System.Xml.XmlElement xe in xn.ChildNodes)
