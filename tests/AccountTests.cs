@@ -59,7 +59,7 @@ namespace talnenor.Tests
 			string label = null;
 			Open(results, 3, details => { label = Field<Button>(details, "btnDownload").Text; Click(details, "btnDownload"); });
 			Assert.Equal("Get from vendor's site", label);
-			WaitFor(() => File.Exists(BrowserLog));
+			WaitFor(() => File.Exists(BrowserLog) && File.ReadAllLines(BrowserLog).Length == 1);
 			Assert.Equal("http://www.paintbox.example/get", File.ReadAllText(BrowserLog).Trim());
 			Assert.True(RSSettings.Current.ValidateUser());
 		}
