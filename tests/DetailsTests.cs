@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using talnenor.galnotra;
 using Xunit;
 
 namespace talnenor.Tests
@@ -53,7 +54,7 @@ namespace talnenor.Tests
 				Assert.True(Field<PictureBox>(details, "pbxOnlineApp").Visible && Field<PictureBox>(details, "pbxFreeware").Visible && Field<PictureBox>(details, "pbxOpenSource").Visible);
 			});
 
-			var plain = new talnenor.galnotra.GalnoTraServices { Url = "http://catalog.talnenor.invalid/webservice/rs_ms_sql/RSService.php" };
+			GalnoTraServices plain = new GalnoTraServices { Url = "http://catalog.talnenor.invalid/webservice/rs_ms_sql/RSService.php" };
 			Assert.Equal(System.Net.WebExceptionStatus.SecureChannelFailure,
 				Assert.Throws<System.Net.WebException>(() => plain.GetData("101", "internal", "YOUR_API_KEY")).Status);
 		}
